@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.Net;
 using System.Security.Cryptography.X509Certificates;
@@ -58,6 +59,10 @@ namespace ISDS
     /// </summary>
     public class ISDSBox
     {
+        // Read once, before any call: under Mono the SOAP client's first call puts the web
+        // configuration in place of the application's, whose appSettings are then not found.
+        private static NameValueCollection settings = ConfigurationManager.AppSettings;
+
         private LoginType loginType;
         private PortalType portalType;
         private string userName;
@@ -78,7 +83,7 @@ namespace ISDS
         {
             string instance = portalType == PortalType.Prod ? "mojedatovaschranka.cz" : "czebox.cz";
             string url = loginType == LoginType.Cert ? "https://ws1c." + instance + "/certds/DS/df" : "https://ws1." + instance + "/DS/df";
-            string setting = ConfigurationManager.AppSettings["ISDS_" + portalType + "_" + loginType];
+            string setting = settings["ISDS_" + portalType + "_" + loginType];
 
             search = new DataBoxSearch();
             search.Url = string.IsNullOrEmpty(setting) ? url : setting;
