@@ -18,9 +18,12 @@ namespace Ixlaren.Utility
             {
                 if (certs[c].GetCertHashString() == hash)
                 {
-                    return certs[c];
+                    X509Certificate cert = certs[c];
+                    store.Close();
+                    return cert;
                 }
             }
+            store.Close();
             return null;
         }
     }
