@@ -13,7 +13,7 @@ namespace Ixlaren.Log
                 // yields false rather than propagating to the caller.
                 FileStream objFilestream = new FileStream(string.Format("{0}\\{1}", Path.GetTempPath(), "FS_ISDSLog.txt"), FileMode.Append, FileAccess.Write);
 
-                StreamWriter objStreamWriter = new StreamWriter((Stream)objFilestream);
+                StreamWriter objStreamWriter = new StreamWriter(objFilestream);
 
                 objStreamWriter.WriteLine(string.Format("{0} : {1}", DateTime.Now, strMessage));
 
