@@ -34,8 +34,8 @@ namespace Ixlaren.Utility
                                                             out string vysledek, out string errCode, out string errMsg)
         {
             // PO is never sent; dbType is filled only when fTyp is non-empty.
-            tDbType typ2 = tDbType.PO;
-            if (fTyp != "") typ2 = GetTypByID(fTyp);
+            tDbType typSchranky = tDbType.PO;
+            if (fTyp != "") typSchranky = GetTypByID(fTyp);
             vysledek = string.Empty;
             ISDSBox box = null;
             PortalType type =  test ? PortalType.CZebox : PortalType.Prod;
@@ -97,7 +97,7 @@ namespace Ixlaren.Utility
                     // A null fTyp passes the check above and throws here, landing in the outer
                     // catch with errCode "-1". The type filter is sent only for a non-empty fTyp.
                     if (fTyp.Length > 0)
-                        iSDSOwnerInfo.dbType = typ2;
+                        iSDSOwnerInfo.dbType = typSchranky;
                     iSDSOwnerInfo.email = "";
                     iSDSOwnerInfo.firmName = fFirmaName;
                     iSDSOwnerInfo.ic = fIC;
